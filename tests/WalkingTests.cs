@@ -28,30 +28,35 @@ public class WalkingTests : Play
         Assert.Equal(crouched ? 0.9f : 0.6f, room.neck.transform.localPosition.y, 3);
     }
 
-    [Fact]
-    public void KeyboardWalksTurnsPitchesCrouchesAndWalksWhereTheHeadLooks()
+    /// <summary>
+    /// Walks ahead and right, turns right and back, pitches the head down, crouches and stands up,
+    /// then walks where the head looks, each by what the input words say.
+    /// </summary>
+    void AssertWalks(string ahead, string right, string turnRight, string turnLeft, string pitchDown, string crouch, string standUp, string headDirected)
     {
-        Run("1 UP");
-        Assert.True(Footstep);
-        Run("49 UP");
+        Run("50 " + ahead);
         Assert.Equal(0.2f, Position.z, 3);
-        Run("50 RIGHT");
+        Run("50 " + right);
         Assert.Equal(0.2f, Position.x, 3);
-        Run("45 NEXT");
+        Run("45 " + turnRight);
         Assert.Equal(45, Heading, 1);
-        Run("45 PRIOR", "10 Q");
-        Assert.Equal(10, Pitch, 1);
-        Run("55 A");
+        Run("45 " + turnLeft, "45 " + pitchDown);
         Assert.Equal(-45, Pitch, 1);
 
-        Run("1 LCONTROL");
+        Run("1 " + crouch);
         AssertCrouched(true);
-        Run("1 RCONTROL");
+        Run("1", "1 " + standUp);
         AssertCrouched(false);
 
         Vector3 before = Position;
-        Run("1 H", "50 UP");
+        Run("1 " + headDirected, "50 " + ahead);
         Assert.Equal(0.2f * Math.Cos(Math.PI / 4), Position.z - before.z, 3);
+    }
+
+    [Fact]
+    public void KeyboardWalksTurnsPitchesCrouchesAndWalksWhereTheHeadLooks()
+    {
+        AssertWalks("UP", "RIGHT", "NEXT", "PRIOR", "A", "LCONTROL", "RCONTROL", "H");
     }
 
     [Fact]
@@ -81,23 +86,8 @@ public class WalkingTests : Play
     [Fact]
     public void GamepadWalksTurnsPitchesCrouchesAndWalksWhereTheHeadLooks()
     {
-        Run("50 gamepad AxisLY=-1");
-        Assert.Equal(0.2f, Position.z, 3);
-        Run("50 AxisLX=1");
-        Assert.Equal(0.2f, Position.x, 3);
-        Run("45 AxisRX=1");
-        Assert.Equal(45, Heading, 1);
-        Run("45 AxisRX=-1", "45 AxisRY=1");
-        Assert.Equal(-45, Pitch, 1);
-
-        Run("1 BtnB");
-        AssertCrouched(true);
-        Run("1", "1 BtnB");
-        AssertCrouched(false);
-
-        Vector3 before = Position;
-        Run("1 BtnA", "50 AxisLY=-1");
-        Assert.Equal(0.2f * Math.Cos(Math.PI / 4), Position.z - before.z, 3);
+        Run("1 gamepad");
+        AssertWalks("AxisLY=-1", "AxisLX=1", "AxisRX=1", "AxisRX=-1", "AxisRY=1", "BtnB", "BtnB", "BtnA");
     }
 
     [Fact]

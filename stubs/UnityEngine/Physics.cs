@@ -21,12 +21,13 @@ namespace UnityEngine
             Vector3 centre = transform.position;
             Vector3 half = extent / 2;
             float near = 0, far = float.MaxValue;
+            distance = 0;
             for (int axis = 0; axis < 3; axis++)
             {
                 float low = centre[axis] - half[axis], high = centre[axis] + half[axis];
                 if (direction[axis] == 0)
                 {
-                    if (origin[axis] < low || origin[axis] > high) near = float.MaxValue;
+                    if (origin[axis] < low || origin[axis] > high) return false;
                     continue;
                 }
                 float t1 = (low - origin[axis]) / direction[axis], t2 = (high - origin[axis]) / direction[axis];
