@@ -117,8 +117,7 @@ public class Host : IDisposable
             if (output != null) output(Describe());
         }
         Hold(devices, gamepad, keys, axes, buttons, false);
-        Input.axes.Clear();
-        Input.touches = new Vector2[0];
+        Input.Clear();
     }
 
     static void Hold(vrDeviceManager devices, vrJoystick gamepad, List<uint> keys, Dictionary<uint, float> axes, List<uint> buttons, bool held)

@@ -34,7 +34,10 @@ namespace UnityEngine
             return axes.TryGetValue(axisName, out value) ? value : 0;
         }
 
-        internal static void Clear()
+        /// <summary>
+        /// Nothing pressed, turned or touched.
+        /// </summary>
+        public static void Clear()
         {
             keysDown.Clear();
             axes.Clear();
