@@ -29,15 +29,16 @@ public class WalkingTests : Play
     }
 
     /// <summary>
-    /// Walks ahead and right, turns right and back, pitches the head down, crouches and stands up,
-    /// then walks where the head looks, each by what the input words say.
+    /// Walks ahead and right at 10 m/s, 1 m in 5 frames, turns right and back, pitches the head
+    /// down, crouches and stands up, then walks where the head looks, each by what the input words
+    /// say.
     /// </summary>
     void AssertWalks(string ahead, string right, string turnRight, string turnLeft, string pitchDown, string crouch, string standUp, string headDirected)
     {
-        Run("50 " + ahead);
-        Assert.Equal(0.2f, Position.z, 3);
-        Run("50 " + right);
-        Assert.Equal(0.2f, Position.x, 3);
+        Run("5 " + ahead);
+        Assert.Equal(1, Position.z, 3);
+        Run("5 " + right);
+        Assert.Equal(1, Position.x, 3);
         Run("45 " + turnRight);
         Assert.Equal(45, Heading, 1);
         Run("45 " + turnLeft, "45 " + pitchDown);
@@ -49,8 +50,8 @@ public class WalkingTests : Play
         AssertCrouched(false);
 
         Vector3 before = Position;
-        Run("1 " + headDirected, "50 " + ahead);
-        Assert.Equal(0.2f * Math.Cos(Math.PI / 4), Position.z - before.z, 3);
+        Run("1 " + headDirected, "5 " + ahead);
+        Assert.Equal(Math.Cos(Math.PI / 4), Position.z - before.z, 3);
     }
 
     [Fact]
@@ -98,8 +99,8 @@ public class WalkingTests : Play
         Assert.Equal(0, Heading);
         Assert.Equal(0, Pitch);
         Assert.False(Footstep);
-        Run("50 AxisLY=-0.5");
-        Assert.Equal(0.1f, Position.z, 3);
+        Run("5 AxisLY=-0.5");
+        Assert.Equal(0.5f, Position.z, 3);
     }
 
     [Fact]
@@ -107,7 +108,7 @@ public class WalkingTests : Play
     {
         Run("1");
         Assert.False(room.win.activeSelf);
-        Run("240 DOWN");
+        Run("4 DOWN");
         Assert.False(room.win.activeSelf);
         Run("60 DOWN");
         Assert.True(Position.y < 0);

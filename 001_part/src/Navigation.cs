@@ -82,27 +82,27 @@ public class Navigation : MonoBehaviour
             // Translation
             if (QuaviTra.VRDeviceMgr.IsKeyPressed(QuaviTra.VRK_UP))
             {
-                // SimpleMove applies gravity and expects a speed, so this vector is already scaled
-                // by deltaTime.
-                characterController.SimpleMove(translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.forward : transform.forward));
+                // SimpleMove applies gravity and expects a speed in metres per second, so this
+                // vector is not scaled by deltaTime.
+                characterController.SimpleMove(translationSpeed * (headDirectedMode ? headNode.transform.forward : transform.forward));
                 // Keys count as full deflection for footstep pacing, giving the shortest step
                 // interval.
                 controllerDistance = 1.0f;
             }
             else if (QuaviTra.VRDeviceMgr.IsKeyPressed(QuaviTra.VRK_DOWN))
             {
-                characterController.SimpleMove(-translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.forward : transform.forward));
+                characterController.SimpleMove(-translationSpeed * (headDirectedMode ? headNode.transform.forward : transform.forward));
                 controllerDistance = 1.0f;
             }
 
             if (QuaviTra.VRDeviceMgr.IsKeyPressed(QuaviTra.VRK_RIGHT))
             {
-                characterController.SimpleMove(translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.right : transform.right));
+                characterController.SimpleMove(translationSpeed * (headDirectedMode ? headNode.transform.right : transform.right));
                 controllerDistance = 1.0f;
             }
             else if (QuaviTra.VRDeviceMgr.IsKeyPressed(QuaviTra.VRK_LEFT))
             {
-                characterController.SimpleMove(-translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.right : transform.right));
+                characterController.SimpleMove(-translationSpeed * (headDirectedMode ? headNode.transform.right : transform.right));
                 controllerDistance = 1.0f;
             }
 
@@ -154,7 +154,7 @@ public class Navigation : MonoBehaviour
             // Gamepad: Y axis (vertical displacement on toggling the left analyzer)
             // Dart: First analyser, -y component
             float yAxis = -GetAxisValueWithDeadZone((uint)XBOXTypesID.AxisLY);
-            characterController.SimpleMove(yAxis * translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.forward : transform.forward));
+            characterController.SimpleMove(yAxis * translationSpeed * (headDirectedMode ? headNode.transform.forward : transform.forward));
             // Keeps the larger-axis value only if x is below the dead zone; otherwise the x axis
             // below overwrites it.
             if (Mathf.Abs(yAxis) >= deadZone) controllerDistance = Mathf.Abs(yAxis);
@@ -162,7 +162,7 @@ public class Navigation : MonoBehaviour
             // Gamepad: X axis (lateral displacement on toggling the left analyzer)
             // Dart: First analyser, -x component
             float xAxis = GetAxisValueWithDeadZone((uint)XBOXTypesID.AxisLX);
-            characterController.SimpleMove(xAxis * translationSpeed * Time.deltaTime * (headDirectedMode ? headNode.transform.right : transform.right));
+            characterController.SimpleMove(xAxis * translationSpeed * (headDirectedMode ? headNode.transform.right : transform.right));
             if (Mathf.Abs(xAxis) >= deadZone) controllerDistance = Mathf.Abs(xAxis);
 
             // Gamepad: Z axis (right gamepad's analyzer toggled around an horizontal axe (pos/neg))
