@@ -71,9 +71,8 @@ public class Cursor : MonoBehaviour
             if (hit.distance < minDistance) minDistance = hit.distance;
         }
 
-        // Sets the cursor 0.1 in front of the nearest hit so it is not buried in the surface; this
-        // is fixed and does not use offsetCursor.
-        transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, minDistance - 0.1f);
+        // Sets the cursor offsetCursor in front of the nearest hit so it is not buried in the surface.
+        transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y, minDistance - offsetCursor);
 
         characterController.enabled = true;
 
