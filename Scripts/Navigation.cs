@@ -69,7 +69,7 @@ public class Navigation : MonoBehaviour
         {
             // Reads the neck height before any crouch toggle changes it, so standing up restores
             // this value.
-            initialNeckHeight = headNode.transform.parent.transform.localPosition.y;
+            initialNeckHeight = headNode.transform.parent.localPosition.y;
         }
 
         float controllerDistance = 0;
