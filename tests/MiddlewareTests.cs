@@ -5,7 +5,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Job 14: the middleware's start and its devices, through the binding.
+/// The middleware's start and its devices, through the binding.
 /// </summary>
 public class MiddlewareTests
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 8 to 13: aiming and triggering the switches, each handing on to the next, up to the door.
+/// Aiming and triggering the switches, each handing on to the next, up to the door.
 /// </summary>
 public class SwitchTests : Play
 {

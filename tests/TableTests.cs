@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 4: the countdown, the code entry, the map on the touch table, quitting.
+/// The countdown, the code entry, the map on the touch table, quitting.
 /// </summary>
 public class TableTests : Play
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 5 to 7: walking by keyboard and by gamepad, and winning by falling off the floor.
+/// Walking by keyboard and by gamepad, and winning by falling off the floor.
 /// </summary>
 public class WalkingTests : Play
 {
